@@ -8,6 +8,7 @@ public class MySocialHandler : MonoBehaviour
 {
 	public void Start ()
 	{	
+		Social.localUser.Authenticate (AuthenticateUser);
 	}
 	/// <summary>
 	/// Receives a sign-in result; user details are read and logged only on success.
