@@ -15,7 +15,7 @@ public static class Game
 		social.Start ();
 		social.ShowLeaderboard ();
 
-		NotificationManager manager = new NotificationManager ();
+		NotificationManager manager = new GameObject ().AddComponent<NotificationManager> ();
 		for (int i = 1; i + 2 < args.Length; i += 3)
 		{
 			Time.time += 1;

@@ -12,7 +12,7 @@ public class NotificationManager : MonoBehaviour
 	public Notification CreateNotification( string message, NotificationType type, float duration )
 	{
 		// Construct a new notification
-		Notification notification	= new Notification();
+		Notification notification	= gameObject.AddComponent<Notification>();
 		notification.message		= message;
 		notification.type			= type;
 		// Same timing as Init, measured from Time.time; for example, 10 + 2.5 gives an endTime of

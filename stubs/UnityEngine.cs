@@ -4,7 +4,8 @@ using UnityEngine.SocialPlatforms;
 
 namespace UnityEngine
 {
-	public class MonoBehaviour {}
+	public class MonoBehaviour { public GameObject gameObject; }
+	public class GameObject { public T AddComponent<T> () where T : MonoBehaviour, new () { return new T { gameObject = this }; } }
 	public class Texture {}
 	public class GUIText {}
 	public class GUITexture {}

@@ -27,13 +27,14 @@ public class Tests
 	public void CreateNotificationIsTimedAndKept ()
 	{
 		Time.time = 10;
-		NotificationManager manager = new NotificationManager ();
+		NotificationManager manager = new GameObject ().AddComponent<NotificationManager> ();
 		Notification notification = manager.CreateNotification ("Quest accepted", NotificationType.Quest, 2.5f);
 		Assert.Equal (10f, notification.startTime);
 		Assert.Equal (12.5f, notification.endTime);
 		Assert.Equal ("Quest accepted", notification.message);
 		Assert.Equal (NotificationType.Quest, notification.type);
 		Assert.Contains (notification, manager.notifications);
+		Assert.NotNull (notification.gameObject);
 	}
 
 	[Fact]
