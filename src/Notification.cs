@@ -14,7 +14,7 @@ public class Notification : MonoBehaviour
 	public GUITexture			pieTimer;
 
     /// <summary>
-    /// Sets the display window from now: endTime is startTime plus duration, e.g. 5 + 3 = 8.
+    /// Sets the display window from now: endTime is startTime plus duration.
     /// </summary>
     public void Init( float duration )
     {

@@ -15,8 +15,7 @@ public class NotificationManager : MonoBehaviour
 		Notification notification	= gameObject.AddComponent<Notification>();
 		notification.message		= message;
 		notification.type			= type;
-		// Same timing as Init, measured from Time.time; for example, 10 + 2.5 gives an endTime of
-		// 12.5.
+		// Same timing as Init, measured from Time.time.
 		notification.startTime		= Time.time;
 		notification.endTime		= notification.startTime + duration;
 		
