@@ -33,6 +33,6 @@ public class MySocialHandler : MonoBehaviour
 		board.id = "RoomsCleared_KittensSacrificed0_Punishments0";
 		
 		// Shows the board for this id with scores ranked over all time, not a shorter period.
-		GameCenterPlatform.ShowLeaderboardUI (board.id, UnityEngine.SocialPlatforms.TimeScope.AllTime);
+		GameCenterPlatform.ShowLeaderboardUI (board.id, TimeScope.AllTime);
 	}
 }
